@@ -599,6 +599,7 @@ namespace TORRIZA
             this.devTextEdit5.StyleController = this.baselayout1;
             this.devTextEdit5.TabIndex = 9;
             this.devTextEdit5.Tag = "deptcode";
+            this.devTextEdit5.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.devTextEdit5_ButtonClick);
             // 
             // devTextEdit11
             // 
