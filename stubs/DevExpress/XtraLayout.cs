@@ -1,6 +1,7 @@
 // Stand-in for DevExpress (DevExpress.XtraLayout), built on System.Windows.Forms.
 // It holds only the types and members that this project calls; see README.md.
 // Each item of Root shows its caption (TextSize wide) and its control beside it, inside the item's Location and Size.
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -70,6 +71,16 @@ namespace DevExpress.XtraLayout
             PerformLayout();
         }
 
+        private IEnumerable<LayoutControlItem> f_items()
+        {
+            if (Root == null) yield break;
+            foreach (BaseLayoutItem item in Root.Items)
+            {
+                LayoutControlItem li = item as LayoutControlItem;
+                if (li != null && li.Control != null) yield return li;
+            }
+        }
+
         private Rectangle f_bounds(BaseLayoutItem item)
         {
             Point at = Root.Location;
@@ -85,11 +96,8 @@ namespace DevExpress.XtraLayout
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            if (Root == null) return;
-            foreach (BaseLayoutItem item in Root.Items)
+            foreach (LayoutControlItem li in f_items())
             {
-                LayoutControlItem li = item as LayoutControlItem;
-                if (li == null || li.Control == null) continue;
                 li.Control.Visible = li.Visibility != LayoutVisibility.Never;
                 Rectangle r = f_bounds(li);
                 int left = li.TextSize.Width + f_spacing;
@@ -101,11 +109,9 @@ namespace DevExpress.XtraLayout
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (Root == null) return;
-            foreach (BaseLayoutItem item in Root.Items)
+            foreach (LayoutControlItem li in f_items())
             {
-                LayoutControlItem li = item as LayoutControlItem;
-                if (li == null || li.Visibility == LayoutVisibility.Never) continue;
+                if (li.Visibility == LayoutVisibility.Never) continue;
                 Rectangle r = f_bounds(li);
                 Rectangle caption = new Rectangle(r.X, r.Y, li.TextSize.Width, r.Height);
                 if (li.AppearanceItemCaption.Options.UseBackColor)
