@@ -66,25 +66,27 @@ namespace ESTframe.global
         // Writes the current row: inserted while it has no key, then updated by its key.
         public void f_save()
         {
-            List<string> cols = new List<string>();
+            List<string> names = new List<string>();
+            List<string> marks = new List<string>();
             List<object> args = new List<object>();
             foreach (DataColumn c in dt.Columns)
             {
                 if (c.ColumnName == keycolumn) continue;
-                cols.Add(c.ColumnName + " = @p" + args.Count);
+                names.Add(c.ColumnName);
+                marks.Add("@p" + args.Count);
                 args.Add(currow[c]);
             }
             string sql;
             if (currow[keycolumn] == DBNull.Value)
             {
-                List<string> names = cols.ConvertAll(c => c.Substring(0, c.IndexOf(' ')));
-                List<string> values = cols.ConvertAll(c => c.Substring(c.IndexOf('@')));
-                sql = "insert into " + tablecode + " (" + string.Join(", ", names) + ") values (" + string.Join(", ", values) + ")";
+                sql = "insert into " + tablecode + " (" + string.Join(", ", names) + ") values (" + string.Join(", ", marks) + ")";
             }
             else
             {
+                string[] sets = new string[names.Count];
+                for (int i = 0; i < sets.Length; i++) sets[i] = names[i] + " = " + marks[i];
                 args.Add(currow[keycolumn]);
-                sql = "update " + tablecode + " set " + string.Join(", ", cols) + " where " + keycolumn + " = @p" + (args.Count - 1);
+                sql = "update " + tablecode + " set " + string.Join(", ", sets) + " where " + keycolumn + " = @p" + (args.Count - 1);
             }
             currow[keycolumn] = f_query(sql + " returning " + keycolumn, args.ToArray()).Rows[0][0];
             currow.AcceptChanges();
