@@ -11,9 +11,13 @@ if ! pg_isready -q -h 127.0.0.1 -p 5432; then
     chown postgres: "$data"
     runuser -u postgres -- "$bin/initdb" -D "$data" -U postgres -A trust -E UTF8 --locale=C.UTF-8 >/dev/null
   fi
-  # a server ended without its shutdown leaves its lock files; their pid may since belong to another process
+  # a server ended without its shutdown leaves its lock files; their pid may still show as a zombie
+  # for a moment, or since belong to another process
   pid=$(head -1 "$data/postmaster.pid" 2>/dev/null || true)
-  [ -n "$pid" ] && [ "$(cat /proc/"$pid"/comm 2>/dev/null)" = postgres ] || rm -f "$data/postmaster.pid" /tmp/.s.PGSQL.5432.lock
+  case "$(cat /proc/"$pid"/stat 2>/dev/null || true)" in
+    *"(postgres) "[!Z]*) ;;
+    *) rm -f "$data/postmaster.pid" /tmp/.s.PGSQL.5432.lock ;;
+  esac
   runuser -u postgres -- "$bin/pg_ctl" -D "$data" -l "$data/server.log" -w \
     -o "-c listen_addresses=127.0.0.1 -p 5432 -k /tmp" start >/dev/null
 fi
