@@ -107,10 +107,10 @@ namespace TORRIZA
 
         private void devTextEdit12_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            CYVADEX_Base.fm_costsubject_select selectcostsuject = new CYVADEX_Base.fm_costsubject_select();
-            selectcostsuject.ShowDialog();
-            devTextEdit16.Text = selectcostsuject.costname;
-            this.devTextEdit12.Text = selectcostsuject.costcode;
+            CYVADEX_Base.fm_costsubject_select selectcostsubject = new CYVADEX_Base.fm_costsubject_select();
+            selectcostsubject.ShowDialog();
+            devTextEdit16.Text = selectcostsubject.costname;
+            this.devTextEdit12.Text = selectcostsubject.costcode;
         }
 
         private void devTextEdit11_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
