@@ -142,8 +142,6 @@ namespace TORRIZA
         }
 
 
-        #region Component Designer generated code
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -1085,8 +1083,6 @@ namespace TORRIZA
             this.ResumeLayout(false);
 
         }
-
-        #endregion
 
         #endregion
     }
